@@ -4,9 +4,7 @@
  * square when checked, then writes the label.
  */
 using System.Drawing;
-using System.Security.Authentication;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 internal class DarkCheck : CheckBox {
     public DarkCheck() {
