@@ -1,5 +1,5 @@
 /*
- * One test a job: Launcher.exe under mono with a fake powershell.exe first on PATH, and DarkCheck's paint.
+ * Launcher.exe run under mono with a fake powershell.exe first on PATH, and DarkCheck's paint.
  */
 using System;
 using System.Diagnostics;
